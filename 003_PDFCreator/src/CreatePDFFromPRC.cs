@@ -28,7 +28,7 @@ namespace PDF_Creator
                 PdfPage page = pdf.AddPage();
                 page.Width = 650;
                 page.Height = 380;
-                if (VWLicManager.License().LicenseType != VWLicManager.licenseType.paid)
+                if (VWLicManager.License().LicenseType != VWLicManager.licenseType.Full)
                 {
                     // Adds the 30-unit footer strip below the 3D view.
                     page.Height = 410;
@@ -47,9 +47,9 @@ namespace PDF_Creator
                 pdf3DAnnotation.Add(pdf3DContent);
                 Pdf3DFitVisible pdf3DFitVisible = new Pdf3DFitVisible();
                 pdf3DContent.Add(pdf3DFitVisible);
-                if (VWLicManager.License().LicenseType != VWLicManager.licenseType.paid)
+                if (VWLicManager.License().LicenseType != VWLicManager.licenseType.Full)
                 {
-                    XFont font = new XFont(StringLookup.StringTable.ol99ukmDA(56), 10, XFontStyle.BoldItalic);
+                    XFont font = new XFont(StringLookup.StringTable.ol99ukmDA(56), 10, XFontStyleEx.BoldItalic);
                     gfx.DrawString(StringLookup.StringTable.ol99ukmDA(74), font, XBrushes.Black, new XRect(101, page.Height - 30, page.Width, 30), XStringFormats.CenterLeft);
                     gfx.DrawString(productName, font, XBrushes.Blue, new XRect(352, page.Height - 30, page.Width, 30), XStringFormats.CenterLeft);
                     // The link rectangle is in PDF page units, where y runs up from the bottom. So

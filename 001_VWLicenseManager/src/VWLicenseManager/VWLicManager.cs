@@ -355,6 +355,7 @@ namespace VWLicenseManager
 						DateTime nowDT = DateTime.Now;
 						string licLine = nowDT.ToString() + VMConstants.cipher3 + trialVersionDayas;
 						modifyreg.Write(regKey, VMStringCipher.Encrypt(licLine, VMConstants.cipher3));
+						no_of_days_left = trialVersionDayas;
 						licensetype = licenseType.Trial;
 						isLicense = true;
 					}

@@ -11,6 +11,11 @@ namespace UserInterface
 {
     public partial class ProductSettingsDialog : Form
     {
+        public ProductSettingsDialog()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// OkButton has DialogResult.OK, so the form closes after this handler returns.
         /// </summary>

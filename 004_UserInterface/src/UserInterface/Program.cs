@@ -15,7 +15,7 @@ namespace UserInterface
             // is created, so both calls stay ahead of Application.Run.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Help());
+            Application.Run(new ProductSettingsDialog());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
