@@ -1,3 +1,4 @@
+using System.Reflection;
 using ProductSettings;
 using Xunit;
 
@@ -30,6 +31,14 @@ namespace Tests
             Assert.Equal(0, FusionSetting.getUnit());
             settings.MeshQuality = "Ultra";
             Assert.Equal(2, FusionSetting.getMeshQuality());
+        }
+
+        [Fact]
+        public void TwelfthUnitNameHasScale()
+        {
+            MethodInfo tableName = typeof(FusionSetting).GetMethod("GetString", BindingFlags.NonPublic | BindingFlags.Static);
+            CommonSettings.getSettings.Unit = (string)tableName.Invoke(null, new object[] { 292 });
+            Assert.Equal(0.3048, FusionSetting.getUnit());
         }
     }
 }

@@ -100,6 +100,7 @@ namespace ProductSettings
                 case 0:
                     return 0.01;
                 case 1:
+                case 11:
                     return 0.3048;
                 case 2:
                     return 0.0254;

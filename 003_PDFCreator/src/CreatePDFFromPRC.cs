@@ -64,6 +64,8 @@ namespace PDF_Creator
                     stream.Position = 0;
                     XImage logo = XImage.FromStream(stream);
                     gfx.DrawImage(logo, 0, page.Height - 30, 100, 30);
+                    logoImg.Dispose();
+                    stream.Dispose();
                     // Same bottom-up footer strip as the product link, covering the 100-wide logo.
                     PdfRectangle logoRectangle = new PdfRectangle(new XRect(0, 0, 100, 30));
                     page.AddWebLink(logoRectangle, StringLookup.StringTable.ol99ukmDA(170));

@@ -22,7 +22,7 @@ namespace UserInterface
         private void OkButton_Click(object sender, EventArgs e)
         {
             Settings.Default["Quality"] = ComboBoxMeshQuality.Text;
-            Settings.Default["Accuracy"] = int.Parse(ComboBoxAccuracyLevel.Text);
+            Settings.Default["Accuracy"] = ComboBoxAccuracyLevel.Items.Count - ComboBoxAccuracyLevel.SelectedIndex;
 
             Settings.Default.PDFSolidOutline = CheckBox_PDFSolidOutLine.Checked;
 
@@ -50,7 +50,7 @@ namespace UserInterface
         private void ProductSetting_Load(object sender, EventArgs e)
         {
             ComboBoxMeshQuality.Text = (string)Settings.Default["Quality"];
-            ComboBoxAccuracyLevel.Text = ((int)Settings.Default["Accuracy"]).ToString();
+            ComboBoxAccuracyLevel.SelectedIndex = ComboBoxAccuracyLevel.Items.Count - (int)Settings.Default["Accuracy"];
 
             CheckBox_PDFSolidOutLine.Checked = Settings.Default.PDFSolidOutline;
 
