@@ -12,7 +12,7 @@ namespace ProductSettings
         /// </summary>
         public static int getMeshQuality()
         {
-            var quality = Convert.ToString(CommonSettings.getSettings.MeshQuality);
+            var quality = CommonSettings.getSettings.MeshQuality;
             if (quality == GetString(0))
                 return 0;
             if (quality == GetString(20))
@@ -29,16 +29,14 @@ namespace ProductSettings
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static int getAccuracyLevel()
         {
-            var settings = CommonSettings.getSettings;
-            return settings.Accuracy;
+            return CommonSettings.getSettings.Accuracy;
         }
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool getNormalValue()
 		{
-            var commonSettings = CommonSettings.getSettings;
-            return commonSettings.Normals;
+            return CommonSettings.getSettings.Normals;
 		}
 
 
@@ -51,8 +49,7 @@ namespace ProductSettings
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool getFlipYZvalue()
 		{
-            var settings = CommonSettings.getSettings;
-            return settings.Y_Z_Flip;
+            return CommonSettings.getSettings.Y_Z_Flip;
 		}
 
         /// <returns>
@@ -61,8 +58,7 @@ namespace ProductSettings
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static double getUnit()
 		{
-            var settings = CommonSettings.getSettings;
-            var unit = settings.Unit;
+            var unit = CommonSettings.getSettings.Unit;
             // A null Unit returns 0 before the table is built, so callers get a zero scale.
             if (unit == null)
                 return 0;

@@ -57,7 +57,7 @@ namespace PDF_Creator
                     // 30.
                     PdfRectangle pdfRectangle = new PdfRectangle(new XRect(352, 0, page.Width - 352, 30));
                     page.AddWebLink(pdfRectangle, productLink);
-                    Image logoImg = (Image)Properties.Resources.talveliologo;
+                    Image logoImg = Properties.Resources.talveliologo;
                     MemoryStream stream = new MemoryStream();
                     logoImg.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
                     // Rewinds the stream so XImage reads the image from its first byte.
@@ -77,7 +77,7 @@ namespace PDF_Creator
             }
             catch (Exception e)
             {
-                DialogResult dialog = MessageBox.Show(StringLookup.StringTable.ol99ukmDA(248) + e.Message.ToString(), StringLookup.StringTable.ol99ukmDA(414), MessageBoxButtons.OK);
+                MessageBox.Show(StringLookup.StringTable.ol99ukmDA(248) + e.Message, StringLookup.StringTable.ol99ukmDA(414), MessageBoxButtons.OK);
             }
             return false;
         }

@@ -147,13 +147,12 @@ namespace VWLicenseManager
                 // on success.
                 sk1 = rk.CreateSubKey(subKey);
 
-                RegistryKey subKey1 = sk1;
                 // If the RegistrySubKey doesn't exists -> (true)
                 if (sk1 == null)
                     return true;
                 else
                     // If the RegistryKey exists I delete it
-                    subKey1.DeleteValue(KeyName);
+                    sk1.DeleteValue(KeyName);
 
                 // DeleteValue throws when the value is absent, so deleting a name that does not
                 // exist returns false, not true.

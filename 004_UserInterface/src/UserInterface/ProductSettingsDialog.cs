@@ -116,7 +116,7 @@ namespace UserInterface
             CommonSettings.getSettings.SkipHiddenEntities = Settings.Default.skipHidden;
             CommonSettings.getSettings.ExportSelecterEntities = Settings.Default.exportSelecterEntities;
             CommonSettings.getSettings.MeshQuality = Settings.Default.Quality;
-            CommonSettings.getSettings.Accuracy = (int)Settings.Default.Accuracy;
+            CommonSettings.getSettings.Accuracy = Settings.Default.Accuracy;
             CommonSettings.getSettings.Normals = Settings.Default.Normals;
 
             CommonSettings.getSettings.CheckBoxDontShowAtConvert = Settings.Default.CheckBoxDontShowAtConvert;

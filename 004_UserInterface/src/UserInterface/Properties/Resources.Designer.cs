@@ -74,7 +74,7 @@ namespace UserInterface.Properties
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object o = ((object)(GetResourceObject(GetResourceManager(), ResourceStrings.ResourceStrings.ol99ukmDA(6146), resourceCulture)));
+                object o = GetResourceObject(GetResourceManager(), ResourceStrings.ResourceStrings.ol99ukmDA(6146), resourceCulture);
                 return ((global::System.Drawing.Bitmap)(o));
             }
         }
@@ -94,7 +94,7 @@ namespace UserInterface.Properties
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object o = ((object)(GetResourceObject(GetResourceManager(), LookupString(6194), resourceCulture)));
+                object o = GetResourceObject(GetResourceManager(), LookupString(6194), resourceCulture);
                 return ((global::System.Drawing.Bitmap)(o));
             }
         }
@@ -104,7 +104,7 @@ namespace UserInterface.Properties
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object o = ((object)(GetResourceObject(GetResourceManager(), LookupString(6218), resourceCulture)));
+                object o = GetResourceObject(GetResourceManager(), LookupString(6218), resourceCulture);
                 return ((global::System.Drawing.Bitmap)(o));
             }
         }
