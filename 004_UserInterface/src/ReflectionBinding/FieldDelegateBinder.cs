@@ -9,11 +9,11 @@ namespace ReflectionBinding
     internal partial class FieldDelegateBinder
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void BindDelegatesToFields(int typemdt)
+        internal static void BindDelegatesToFields(int typeRow)
         {
-            // 33554432 is the TypeDef table prefix, so typemdt is a row number. Each field's
+            // 33554432 is the TypeDef table prefix, so typeRow is a row number. Each field's
             // MethodDef token is its own field row plus 100663296.
-            Type type = ResolveTypeFromModule(CurrentModule, 33554432 + typemdt);
+            Type type = ResolveTypeFromModule(CurrentModule, 33554432 + typeRow);
             FieldInfo[] fields = type.GetFields();
             for (int i = 0; i < fields.Length; i++)
             {
@@ -52,34 +52,34 @@ namespace ReflectionBinding
             Startup.Warmup.WarmupProbe.Prime();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static Type GetTypeFromHandle(RuntimeTypeHandle e)
+        internal static Type GetTypeFromHandle(RuntimeTypeHandle handle)
         {
-            return (Type.GetTypeFromHandle(e));
+            return (Type.GetTypeFromHandle(handle));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetManifestModule(object o)
+        internal static object GetManifestModule(object assembly)
         {
-            return ((Assembly)(o)).ManifestModule;
+            return ((Assembly)(assembly)).ManifestModule;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static Type ResolveTypeFromModule(object o, int i)
+        internal static Type ResolveTypeFromModule(object module, int token)
         {
-            return ((Module)(o)).ResolveType(i);
+            return ((Module)(module)).ResolveType(token);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static int GetMetadataToken(object o)
+        internal static int GetMetadataToken(object member)
         {
-            return (((MemberInfo)(o)).MetadataToken);
+            return (((MemberInfo)(member)).MetadataToken);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object ResolveMethodFromModule(object o, int i)
+        internal static object ResolveMethodFromModule(object module, int token)
         {
-            return ((Module)(o)).ResolveMethod(i);
+            return ((Module)(module)).ResolveMethod(token);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetFieldValue(object o, object o0, object o1)
+        internal static void SetFieldValue(object field, object target, object value)
         {
-            ((FieldInfo)(o)).SetValue(o0, o1);
+            ((FieldInfo)(field)).SetValue(target, value);
         }
     }
 }

@@ -27,8 +27,8 @@ namespace UserInterface.Properties
             {
                 if (IsSameReference(resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager e = new global::System.Resources.ResourceManager("UserInterface.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = e;
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("UserInterface.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
                 }
                 return resourceMan;
             }
@@ -114,19 +114,19 @@ namespace UserInterface.Properties
             Startup.Warmup.WarmupProbe.Prime();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static bool IsSameReference(object o, object other)
+        internal static bool IsSameReference(object first, object second)
         {
-            return (object.ReferenceEquals((o), other));
+            return (object.ReferenceEquals((first), second));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object LookupString(int i)
+        internal static object LookupString(int index)
         {
-            return ResourceStrings.ResourceStrings.ol99ukmDA(i);
+            return ResourceStrings.ResourceStrings.ol99ukmDA(index);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetResourceObject(object o, object i, object culture)
+        internal static object GetResourceObject(object manager, object name, object culture)
         {
-            return ((global::System.Resources.ResourceManager)o).GetObject((string)i, (global::System.Globalization.CultureInfo)culture);
+            return ((global::System.Resources.ResourceManager)manager).GetObject((string)name, (global::System.Globalization.CultureInfo)culture);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceManager()

@@ -247,19 +247,19 @@ namespace UserInterface.Properties {
             defaultInstance = ((global::UserInterface.Properties.Settings)(MakeSynchronized(new global::UserInterface.Properties.Settings())));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object LookupString(int i)
+        internal static object LookupString(int index)
         {
-            return ResourceStrings.ResourceStrings.ol99ukmDA(i);
+            return ResourceStrings.ResourceStrings.ol99ukmDA(index);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void SetSettingValue(object o, object i, object value)
+        internal static void SetSettingValue(object settings, object name, object value)
         {
-            ((System.Configuration.SettingsBase)(o))[(string)i] = value;
+            ((System.Configuration.SettingsBase)(settings))[(string)name] = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object GetSettingValue(object o, object i)
+        internal static object GetSettingValue(object settings, object name)
         {
-            return ((System.Configuration.SettingsBase)(o))[(string)i];
+            return ((System.Configuration.SettingsBase)(settings))[(string)name];
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void EnsureInitialized()
@@ -267,9 +267,9 @@ namespace UserInterface.Properties {
             Startup.Warmup.WarmupProbe.Prime();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static object MakeSynchronized(object o)
+        internal static object MakeSynchronized(object settings)
         {
-            return (System.Configuration.SettingsBase.Synchronized((System.Configuration.SettingsBase)o));
+            return (System.Configuration.SettingsBase.Synchronized((System.Configuration.SettingsBase)settings));
         }
     }
 }
