@@ -264,7 +264,7 @@ namespace VWLicenseManager
                 string myMyDocument = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
                 DirectoryInfo d = new DirectoryInfo(myMyDocument);
                 // The folder is built from the parent of the common documents folder. For
-                // X\Documents the file is X\DraneBex\VWLicenseManager\name.dat.
+                // X\Documents the file is X\AlphaSoft\VWLicenseManager\name.dat.
                 string filePath = d.Parent.FullName + @"\AlphaSoft\VWLicenseManager\" + fileName + ".dat";
                 FileInfo f = new FileInfo(filePath);
                 // Creates the whole folder chain if it is missing; does nothing if it exists.
